@@ -10,48 +10,48 @@ namespace AxSylaTo {
             this.SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(this.AboutBox));
         }
         public virtual bool ImportFile(ref string filename) {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool val = this.ocx.ImportFile(ref filename);
             return val;
         }
         public virtual int GetImportedData(ref object data) {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImportedData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int val = this.ocx.GetImportedData(ref data);
             return val;
         }
         public virtual void AboutBox() {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AboutBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.AboutBox();
         }
         public virtual bool ImportFile2(string filename) {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFile2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool val = this.ocx.ImportFile2(filename);
             return val;
         }
         public virtual object GetImportedData2() {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImportedData2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             object val = this.ocx.GetImportedData2();
             return val;
         }
         public virtual object GetHeaderRow() {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHeaderRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             object val = this.ocx.GetHeaderRow();
             return val;
         }
         public virtual bool UseHeaders(ref bool bUseHeaders) {
-            if ((this.ocx == null)) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseHeaders", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool val = this.ocx.UseHeaders(ref bUseHeaders);
@@ -74,7 +74,7 @@ namespace AxSylaTo {
         }
         protected override void AttachInterfaces() {
             try {
-                this.ocx = ((SylaTo._DCSCImport)(this.GetOcx()));
+                this.ocx = (SylaTo._DCSCImport)this.GetOcx();
             }
             catch (System.Exception ) {
             }
